@@ -8,8 +8,8 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
     AlravanMVP.General.AdminCommonFunctions objACF = new AlravanMVP.General.AdminCommonFunctions(new DataAccess("DBServer", "DBCredential"));
 
     /// <summary>
-    /// Kept in ViewState so the loaded rights survive postbacks. The plain fields below are
-    /// recreated on every request and start at their defaults.
+    /// Kept in ViewState so the loaded rights survive postbacks, like CancelCheck. The plain fields
+    /// below are recreated on every request and start at their defaults.
     /// </summary>
     public DataSet dsUserRights
     {
@@ -17,8 +17,13 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         set { this.ViewState["dsUserRights"] = value; }
     }
 
+    private bool CancelCheck
+    {
+        get { return ViewState["CancelCheck"] != null && (bool)ViewState["CancelCheck"]; }
+        set { this.ViewState["CancelCheck"] = value; }
+    }
+
     private int UserID;
-    private bool CancelCheck;
     private bool IsCopyCheck;
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -357,7 +362,7 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
     }
 
     /// <summary>
-    /// Clears the form only when Add or Edit set CancelCheck in this page instance, and resets the
+    /// Clears the form only when Add or Edit set CancelCheck on an earlier request, and resets the
     /// flag either way.
     /// </summary>
     public bool CancelButtonClicked()

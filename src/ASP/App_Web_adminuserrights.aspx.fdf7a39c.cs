@@ -177,6 +177,7 @@ namespace ASP {
             // the browser.
             @__ctrl.GroupName = "name";
             @__ctrl.AutoPostBack = true;
+            @__ctrl.Checked = true;
             @__ctrl.CheckedChanged += new System.EventHandler(this.rbUser_CheckedChanged);
             return @__ctrl;
         }
@@ -191,9 +192,6 @@ namespace ASP {
             @__ctrl.Text = "Copy Right";
             @__ctrl.GroupName = "name";
             @__ctrl.AutoPostBack = true;
-            // Invisible controls are not rendered, so this radio button cannot be checked and its
-            // CheckedChanged handler never fires while Visible is false.
-            @__ctrl.Visible = false;
             @__ctrl.CheckedChanged += new System.EventHandler(this.rbcopyright_CheckedChanged);
             return @__ctrl;
         }
@@ -311,8 +309,7 @@ namespace ASP {
             this.ddlcopyright = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ddlcopyright";
-            // This list still posts back on change, even though the radio button that goes with it
-            // is hidden.
+            // Posts back on change; its handler fills the grid only while rbcopyright is checked.
             @__ctrl.AutoPostBack = true;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlcopyright_SelectedIndexChanged);
