@@ -11,13 +11,13 @@ namespace UserRights.Tests
     /// Drives the User Rights page over HTTP as a browser does: keeps the last answer's form fields and
     /// posts them back, with a changed list or box, a radio or list change as __EVENTTARGET, or a button.
     /// </summary>
-    public sealed class PageClient : IDisposable
+    public sealed class PageClient
     {
         public const string Content = "ctl00$ContentPlaceHolder1$";
         public const string Toolbar = "ctl00$lblPageHEading$";
 
         private static readonly string Url = Environment.GetEnvironmentVariable("PAGE_URL") ?? "http://127.0.0.1:8080/Admin/AdminUserRights.aspx";
-        private readonly HttpClient http = new HttpClient();
+        private static readonly HttpClient http = new HttpClient();
         private Dictionary<string, string> fields;
 
         public string Html { get; private set; }
@@ -27,10 +27,10 @@ namespace UserRights.Tests
             Answer(http.GetAsync(Url).Result);
         }
 
-        /// <summary>Selects a list's value or ticks a box (null unticks it), as the user would before a postback.</summary>
-        public PageClient Set(string name, string value)
+        /// <summary>Selects a list's value, a radio group's button or ticks a box (null unticks it), as the user would before a postback.</summary>
+        public PageClient Set(string name, object value)
         {
-            if (value == null) fields.Remove(name); else fields[name] = value;
+            if (value == null) fields.Remove(Content + name); else fields[Content + name] = value.ToString();
             return this;
         }
 
@@ -92,11 +92,17 @@ namespace UserRights.Tests
             }
         }
 
-        /// <summary>The value that the list with this control id posts, or the box's "on", or null.</summary>
-        public string Value(string id)
+        /// <summary>Whether the box or radio button with this name (below the content placeholder) is checked, enabled or not.</summary>
+        public bool Checked(string name, string value = null)
         {
-            string value;
-            return fields.TryGetValue(Content + id, out value) ? value : null;
+            Match tag = Regex.Match(Html, "<input [^>]*name=\"" + Regex.Escape(Content + name) + "\"[^>]*" + (value == null ? "" : "value=\"" + value + "\"[^>]*") + ">");
+            return tag.Value.Contains("checked=");
+        }
+
+        /// <summary>The menu names of the grid's rows.</summary>
+        public string[] GridNames()
+        {
+            return Regex.Matches(Html, "grdUseright_ctl\\d+_Label3_\\d+\"[^>]*>([^<]*)<").Cast<Match>().Select(m => WebUtility.HtmlDecode(m.Groups[1].Value)).ToArray();
         }
 
         /// <summary>The texts of a list's options.</summary>
@@ -117,11 +123,6 @@ namespace UserRights.Tests
         {
             return Regex.Matches(tag, "([\\w:$-]+)=\"([^\"]*)\"").Cast<Match>()
                 .GroupBy(m => m.Groups[1].Value).ToDictionary(g => g.Key, g => WebUtility.HtmlDecode(g.First().Groups[2].Value));
-        }
-
-        public void Dispose()
-        {
-            http.Dispose();
         }
     }
 }

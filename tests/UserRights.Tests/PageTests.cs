@@ -12,13 +12,11 @@ namespace UserRights.Tests
             {
                 rows.User("shown");
                 rows.Page("shown menu");
-                using (PageClient page = new PageClient())
-                {
-                    Assert.Contains(">User Rights</span>", page.Html);
-                    Assert.Contains(page.Options("ddlusername"), o => o.StartsWith("shown"));
-                    Assert.Contains(page.Options("ddlcopyright"), o => o.StartsWith("shown"));
-                    Assert.Contains(page.Options("ddlMenuName"), o => o.StartsWith("shown menu"));
-                }
+                PageClient page = new PageClient();
+                Assert.Contains(">User Rights</span>", page.Html);
+                Assert.Contains(page.Options("ddlusername"), o => o.StartsWith("shown"));
+                Assert.Contains(page.Options("ddlcopyright"), o => o.StartsWith("shown"));
+                Assert.Contains(page.Options("ddlMenuName"), o => o.StartsWith("shown menu"));
             }
         }
     }
