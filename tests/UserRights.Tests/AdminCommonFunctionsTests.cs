@@ -69,22 +69,7 @@ namespace UserRights.Tests
         }
 
         [Fact]
-        public void CopyReadsTheOtherUsersRights()
-        {
-            using (TestRows rows = new TestRows())
-            {
-                int from = rows.User("from");
-                int page = rows.Page("page");
-                rows.Grant(from, page, true, true, false, false);
-
-                DataRow row = Functions(rows).getUserCopyRights(from, page).Tables[0].Rows[0];
-                Assert.True((bool)row["AddRights"]);
-                Assert.False((bool)row["EditRights"]);
-            }
-        }
-
-        [Fact]
-        public void UpdateUserRightsInsertsThenUpdates()
+        public void CopiedRightsAreInsertedThenUpdated()
         {
             using (TestRows rows = new TestRows())
             {
