@@ -7,6 +7,7 @@ SITE=$ROOT/src
 RUN=$ROOT/.run
 PORT=${PORT:-8080}
 FASTCGI_PORT=${FASTCGI_PORT:-9000}
+URL="http://127.0.0.1:$PORT/Admin/AdminUserRights.aspx"
 export DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
 
 install() {
@@ -78,19 +79,18 @@ http {
 }
 CONF
     nginx -c "$RUN/nginx.conf"
-    local url="http://127.0.0.1:$PORT/Admin/AdminUserRights.aspx"
     for _ in $(seq 60); do
-        curl -sf -o /dev/null "$url" && break
+        curl -sf -o /dev/null "$URL" && break
         sleep 2
     done
-    curl -sf -o /dev/null "$url" || { echo "the page did not answer; see $RUN/fastcgi.log" >&2; exit 1; }
-    echo "User Rights: $url"
+    curl -sf -o /dev/null "$URL" || { echo "the page did not answer; see $RUN/fastcgi.log" >&2; exit 1; }
+    echo "User Rights: $URL"
 }
 
 case "${1:-}" in
     install) install ;;
     start) start ;;
     stop) stop ;;
-    test) install; start; PAGE_URL="http://127.0.0.1:$PORT/Admin/AdminUserRights.aspx" dotnet test "$ROOT/tests/UserRights.Tests" -nologo ;;
+    test) install; start; PAGE_URL="$URL" dotnet test "$ROOT/tests/UserRights.Tests" -nologo ;;
     *) echo "usage: bash run.sh install|start|stop|test" >&2; exit 2 ;;
 esac
