@@ -48,6 +48,8 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         if (grdUseright.Rows.Count > 0)
         {
             dsUserRights.Tables[0].Rows.Clear();
+            grdUseright.DataSource = dsUserRights.Tables[0];
+            grdUseright.DataBind();
         }
     }
     protected void rbcopyright_CheckedChanged(object sender, EventArgs e)
@@ -73,6 +75,12 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
     }
     protected void ddlusername_SelectedIndexChanged(object sender, EventArgs e)
     {
+        if (grdUseright.Rows.Count > 0)
+        {
+            dsUserRights.Tables[0].Rows.Clear();
+            grdUseright.DataSource = dsUserRights.Tables[0];
+            grdUseright.DataBind();
+        }
         // A failed conversion or lookup is swallowed, and the checkbox keeps its previous state.
         try
         {
@@ -112,6 +120,8 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         if (grdUseright.Rows.Count > 0)
         {
             dsUserRights.Tables[0].Rows.Clear();
+            grdUseright.DataSource = dsUserRights.Tables[0];
+            grdUseright.DataBind();
         }
     }
     protected void ddlcopyright_SelectedIndexChanged(object sender, EventArgs e)

@@ -104,6 +104,7 @@ namespace UserRights.Tests
             using (TestRows rows = new TestRows())
             {
                 int user = rows.User("save");
+                int other = rows.User("other");
                 int menu = rows.Page("menu");
                 int sub = rows.Page("sub", menu);
                 PageClient page = new PageClient();
@@ -123,6 +124,10 @@ namespace UserRights.Tests
                 Assert.Equal("--Select--", page.Options("ddlusername")[0]);
                 Assert.False(page.Disabled("ddlusername"));
                 Assert.True(page.Checked("name", "rbUser"));
+
+                page.Set("ddlusername", user).Change("ddlusername").Click("btnFillData");
+                page.Set("ddlusername", other).Change("ddlusername").Click("btnEdit").Click("btnSave");
+                Assert.Equal(0, RightsRows(rows, other));
             }
         }
 
