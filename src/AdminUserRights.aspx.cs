@@ -8,8 +8,8 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
     AlravanMVP.General.AdminCommonFunctions objACF = new AlravanMVP.General.AdminCommonFunctions(new DataAccess("DBServer", "DBCredential"));
 
     /// <summary>
-    /// Kept in ViewState so the loaded rights survive postbacks, like CancelCheck. The plain fields
-    /// below are recreated on every request and start at their defaults.
+    /// Kept in ViewState so the loaded rights survive postbacks, like CancelCheck. The plain UserID
+    /// field below is recreated on every request and starts at its default.
     /// </summary>
     public DataSet dsUserRights
     {
@@ -23,8 +23,13 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         set { this.ViewState["CancelCheck"] = value; }
     }
 
+    private bool IsCopyCheck
+    {
+        get { return ViewState["IsCopyCheck"] != null && (bool)ViewState["IsCopyCheck"]; }
+        set { this.ViewState["IsCopyCheck"] = value; }
+    }
+
     private int UserID;
-    private bool IsCopyCheck;
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!IsPostBack)
@@ -271,6 +276,7 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         // Rebinding resets every list to its first entry before the explicit resets below.
         Fillddl();
         rbUser.Checked = true;
+        IsCopyCheck = false;
         ddlusername.SelectedIndex = 0;
         ddlMenuName.SelectedIndex = 0;
         ddlsubmenu.SelectedIndex = 0;
