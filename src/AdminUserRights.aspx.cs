@@ -75,7 +75,7 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         ddlsubmenu.Enabled = false;
         btnFillData.Enabled = false;
         ddlcopyright.Visible = true;
-        lblvopyrights.Visible = false;
+        lblvopyrights.Visible = true;
         ddlcopyright.Focus();
     }
     protected void ddlusername_SelectedIndexChanged(object sender, EventArgs e)
