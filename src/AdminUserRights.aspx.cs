@@ -145,15 +145,15 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         {
             IsActive = 1;
             objACF.Upd_IsActiveUser(UserID, IsActive); 
-            string scriptsss1 = "alert('User has been Activated...');";
-            ScriptManager.RegisterClientScriptBlock(Page, this.GetType(), "MyScript", scriptsss1, true);
+            string script = "alert('User has been Activated...');";
+            ScriptManager.RegisterClientScriptBlock(Page, this.GetType(), "MyScript", script, true);
         }
         else
         {
             IsActive = 0;
             objACF.Upd_IsActiveUser(UserID,IsActive);
-            string scriptsss1 = "alert('User has been Deactivated...');";
-            ScriptManager.RegisterClientScriptBlock(Page, this.GetType(), "MyScript", scriptsss1, true);
+            string script = "alert('User has been Deactivated...');";
+            ScriptManager.RegisterClientScriptBlock(Page, this.GetType(), "MyScript", script, true);
         }
     }
     private void Fillddl()
@@ -173,11 +173,11 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         ddlcopyright.DataBind();
         ddlcopyright.SelectedIndex = 0;
         
-        DataTable ddltest = new DataTable();
+        DataTable ddlmenudt = new DataTable();
         // The menu list must be bound before the sub-menu list, which is loaded for the menu's
         // selected value.
-        ddltest = objACF.GetMenuName();
-        ddlMenuName.DataSource = ddltest;
+        ddlmenudt = objACF.GetMenuName();
+        ddlMenuName.DataSource = ddlmenudt;
         ddlMenuName.DataTextField = "MenuName";
         ddlMenuName.DataValueField = "PageID";
         ddlMenuName.DataBind();
@@ -209,23 +209,23 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
     }
 
     /// <summary>
-    /// The UserID local shadows the field and holds a page id, not a user id; UsrID is the user.
-    /// The sub-menu wins over the menu. For example, menu 5 with sub-menu 12 gives 12, and menu 5
-    /// with sub-menu "0" gives 5. With menu 0 the page id stays 0.
+    /// Loads the rights of user UsrID on the page PageID. The sub-menu wins over the menu. For
+    /// example, menu 5 with sub-menu 12 gives 12, and menu 5 with sub-menu "0" gives 5. With menu 0
+    /// the page id stays 0.
     /// </summary>
     public void FillGrid(int UsrID)
     {
-        int UserID = 0;
+        int PageID = 0;
        
             if (Convert.ToInt32(ddlMenuName.SelectedValue) != 0)
             {
                 if (ddlsubmenu.SelectedValue.ToString() != "0")
                 {
-                    UserID = Convert.ToInt32(ddlsubmenu.SelectedValue);
+                    PageID = Convert.ToInt32(ddlsubmenu.SelectedValue);
                 }
                 else
                 {
-                    UserID = Convert.ToInt32(ddlMenuName.SelectedValue);
+                    PageID = Convert.ToInt32(ddlMenuName.SelectedValue);
                 }
             }
 
@@ -235,23 +235,23 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         // selected user.
         if (rbcopyright.Checked == true)
         {
-            dsUserRights = objACF.getUserCopyRights(UsrID, UserID);
+            dsUserRights = objACF.getUserCopyRights(UsrID, PageID);
         }
         else
         {
-            dsUserRights = objACF.getUserRights(UsrID, UserID);
+            dsUserRights = objACF.getUserRights(UsrID, PageID);
         }
              grdUseright.DataSource = dsUserRights.Tables[0];
              grdUseright.DataBind();
     }
 
-    public void IsActive(int E_Id)
+    public void IsActive(int UsrID)
     {
         // Each row overwrites the checkbox, so the last row decides. Any IsActive other than 1
         // counts as inactive. With no rows the checkbox is left as it was.
-        DataTable dtpatch = new DataTable();
-        dtpatch = objACF.getUserMst(E_Id);
-        foreach (DataRow dr in dtpatch.Rows)
+        DataTable dtUser = new DataTable();
+        dtUser = objACF.getUserMst(UsrID);
+        foreach (DataRow dr in dtUser.Rows)
         {
             if (Convert.ToInt32(dr["IsActive"]) != 1)
             {
