@@ -164,9 +164,6 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
         ddlusername.DataTextField = "UserName";
         ddlusername.DataValueField = "UserID";
         ddlusername.DataBind();
-        DataTable dtcopyRights = new DataTable();
-        dtcopyRights = objACF.GetUserName();
-        // Both user lists are bound from the same table dt.
         ddlcopyright.DataSource = dt;
         ddlcopyright.DataTextField = "UserName";
         ddlcopyright.DataValueField = "UserID";
@@ -219,7 +216,7 @@ public partial class Admin_AdminUserRights : System.Web.UI.Page, IButtonEvents
        
             if (Convert.ToInt32(ddlMenuName.SelectedValue) != 0)
             {
-                if (ddlsubmenu.SelectedValue.ToString() != "0")
+                if (ddlsubmenu.SelectedValue != "0")
                 {
                     PageID = Convert.ToInt32(ddlsubmenu.SelectedValue);
                 }
